@@ -11,7 +11,7 @@ namespace _1.donem_2.yazili_5.soru
             Console.Write("Yüksekliği giriniz >>> ");
             double yukseklik = double.Parse(Console.ReadLine());
             double ucgenYuzey = (taban * yukseklik) / 2;
-            Console.Write("Gerilim değeri = {0}", ucgenYuzey);
+            Console.Write("Üçgenin alanı = {0}", ucgenYuzey);
             Console.ReadKey();
         }
     }
