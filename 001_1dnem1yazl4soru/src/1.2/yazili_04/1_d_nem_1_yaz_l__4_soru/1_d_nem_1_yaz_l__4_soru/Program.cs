@@ -10,8 +10,8 @@ namespace _1.donem_1.yazili_4.soru
             int Akım = int.Parse(Console.ReadLine());
             Console.Write("direnç değerini giriniz >>>");
             int direnç = int.Parse(Console.ReadLine());
-            int barter = Akım * direnç;
-            Console.Write("Gerilim değeri = {0}", barter);
+            int gerilim = Akım * direnç;
+            Console.Write("Gerilim değeri = {0}", gerilim);
             Console.ReadKey();
 
             //Gerilim = Akım x direnç
